@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public abstract class CMenuOpener : MonoBehaviour
+{
+	abstract protected void DoPointerClick();
+}
