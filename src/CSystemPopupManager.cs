@@ -6,7 +6,7 @@ public class CSystemPopupManager : CMenuOpener
 	public delegate void YesButtonTask();
 
 	public static CSystemPopupManager	instance	= null;
-	protected CSystemPopupManager.YesButtonTask _yesButtonTask;
+	protected YesButtonTask _yesButtonTask;
 
 	public Text	_popupText;
 
