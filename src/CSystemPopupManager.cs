@@ -74,8 +74,7 @@ public class CSystemPopupManager : CMenuOpener
 		// Popup/Quit".
 		if (msg == null)
 		{
-			string szReturn = "Undefined Message Id = Popup/" + msgId;
-			return szReturn;
+			return "Undefined Message Id = Popup/" + msgId;
 		}
 		return msg;
 	}
